@@ -1,0 +1,6 @@
+namespace raldevia.services
+{
+    public class Class1
+    {
+    }
+}
