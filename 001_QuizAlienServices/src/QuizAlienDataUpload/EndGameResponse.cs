@@ -1,4 +1,4 @@
-namespace QuizAlienDataUpload {
+namespace QuizAlienDataUpload.GameEngineSvc {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="EndGameRs", WrapperNamespace="http://raldevia.com/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Mail;
 using System.Windows.Forms;
+using QuizAlienDataUpload.GameEngineSvc;
 
 namespace QuizAlienDataUpload
 {
@@ -404,7 +405,7 @@ namespace QuizAlienDataUpload
                                 // Loading the picture fails with an exception for a file that is
                                 // not an image. Nothing here catches that, so it ends validation
                                 // for the whole file.
-                                Image image = new Bitmap(FolderTxtBx.Text + "\\" + items.ElementAt(13));
+                                Image image = new Bitmap(file.OpenRead());
 
                                 // Pictures must be exactly 175 by 175 pixels. Any other size, even
                                 // a square one, fails the row.
@@ -552,7 +553,7 @@ namespace QuizAlienDataUpload
                             FileInfo file = new FileInfo(FolderTxtBx.Text + "\\" + items.ElementAt(24));
                             if (file.Exists)
                             {
-                                Image image = new Bitmap(FolderTxtBx.Text + "\\" + items.ElementAt(24));
+                                Image image = new Bitmap(file.OpenRead());
 
                                 if (image.Width != 175 || image.Height != 175)
                                 {
@@ -682,7 +683,7 @@ namespace QuizAlienDataUpload
                             FileInfo file = new FileInfo(FolderTxtBx.Text + "\\" + items.ElementAt(33));
                             if (file.Exists)
                             {
-                                Image image = new Bitmap(FolderTxtBx.Text + "\\" + items.ElementAt(33));
+                                Image image = new Bitmap(file.OpenRead());
 
                                 if (image.Width != 175 || image.Height != 175)
                                 {

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using QuizAlienDataUpload.GameEngineReference;
+using QuizAlienDataUpload.GameEngineSvc;
 using System.IO;
 
 namespace QuizAlienDataUpload

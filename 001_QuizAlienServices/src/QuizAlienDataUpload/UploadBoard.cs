@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 
-using QuizAlienDataUpload.AGE_Web_Service_Reference;
+using QuizAlienDataUpload.GameEngineSvc;
 
 namespace QuizAlienDataUpload
 {

@@ -1,4 +1,4 @@
-namespace QuizAlienServices
+namespace QuizAlienDataUpload.GameEngineSvc
 {
     [System.Diagnostics.DebuggerStepThrough]
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]

@@ -1,4 +1,4 @@
-namespace QuizAlienServices
+namespace QuizAlienDataUpload.GameEngineSvc
 {
     [System.Diagnostics.DebuggerStepThrough]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]

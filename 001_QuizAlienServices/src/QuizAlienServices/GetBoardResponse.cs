@@ -1,4 +1,4 @@
-namespace QuizAlienServices
+namespace QuizAlienDataUpload.GameEngineSvc
 {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContract(WrapperName = "GetBoardRs", WrapperNamespace = "http://raldevia.com/services/common-services/2015-01-05/GameEngine", IsWrapped = true)]

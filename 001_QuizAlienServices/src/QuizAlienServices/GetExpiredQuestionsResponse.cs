@@ -1,4 +1,4 @@
-namespace QuizAlienServices
+namespace QuizAlienDataUpload.GameEngineSvc
 {
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]

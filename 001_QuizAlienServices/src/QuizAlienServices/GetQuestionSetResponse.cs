@@ -1,4 +1,4 @@
-namespace QuizAlienServices
+namespace QuizAlienDataUpload.GameEngineSvc
 {
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContract(WrapperName = "GetQuestionSetRs", WrapperNamespace = "http://raldevia.com/services/common-services/2015-01-05/GameEngine", IsWrapped = true)]

@@ -1,4 +1,4 @@
-namespace QuizAlienServices
+namespace QuizAlienDataUpload.GameEngineSvc
 {
     [System.Diagnostics.DebuggerStepThrough]
     [System.ServiceModel.MessageContract(WrapperName = "GetUserPackToBuyRq", WrapperNamespace = "http://raldevia.com/services/common-services/2015-01-05/GameEngine", IsWrapped = true)]

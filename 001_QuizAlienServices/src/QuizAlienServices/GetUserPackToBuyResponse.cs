@@ -1,4 +1,4 @@
-namespace QuizAlienServices
+namespace QuizAlienDataUpload.GameEngineSvc
 {
     [System.ServiceModel.MessageContract(WrapperName = "GetUserPackToBuyRs", WrapperNamespace = "http://raldevia.com/services/common-services/2015-01-05/GameEngine", IsWrapped = true)]
     [System.Diagnostics.DebuggerStepThrough]

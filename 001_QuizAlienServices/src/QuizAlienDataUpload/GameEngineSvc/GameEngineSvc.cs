@@ -1,6 +1,1004 @@
 #pragma warning disable 1591
 
 namespace QuizAlienDataUpload.GameEngineSvc {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine")]
+    public partial class ResultSet_Type : object {
+        
+        private string resultCodeField;
+        
+        private string resultMessageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string ResultCode {
+            get {
+                return this.resultCodeField;
+            }
+            set {
+                this.resultCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string ResultMessage {
+            get {
+                return this.resultMessageField;
+            }
+            set {
+                this.resultMessageField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine")]
+    public partial class CategorySet_Type : object {
+        
+        private long categoryIdField;
+        
+        private string categoryNameField;
+        
+        private string categoryDescriptionField;
+        
+        private long tierField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public long CategoryId {
+            get {
+                return this.categoryIdField;
+            }
+            set {
+                this.categoryIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CategoryName {
+            get {
+                return this.categoryNameField;
+            }
+            set {
+                this.categoryNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CategoryDescription {
+            get {
+                return this.categoryDescriptionField;
+            }
+            set {
+                this.categoryDescriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public long Tier {
+            get {
+                return this.tierField;
+            }
+            set {
+                this.tierField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine")]
+    public partial class QuestionSet_Type : object {
+        
+        private long categoryIdField;
+        
+        private string questionField;
+        
+        private long questionPointsField;
+        
+        private QuizAlienDataUpload.GameEngineSvc.AnswerSet_Type[] answerSetField;
+        
+        private string bonusActionField;
+        
+        private long bonusPointsField;
+        
+        private bool bonusPointsFieldSpecified;
+        
+        private string redemptionActionField;
+        
+        private long redemptionPointsField;
+        
+        private string imageField;
+        
+        private string imageTypeField;
+        
+        private System.DateTime validFromDateField;
+        
+        private System.DateTime expiryDateField;
+        
+        private QuizAlienDataUpload.GameEngineSvc.Redemption_Type redemptionField;
+        
+        private QuizAlienDataUpload.GameEngineSvc.Redemption_Type bonusQuestionField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public long CategoryId {
+            get {
+                return this.categoryIdField;
+            }
+            set {
+                this.categoryIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Question {
+            get {
+                return this.questionField;
+            }
+            set {
+                this.questionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public long QuestionPoints {
+            get {
+                return this.questionPointsField;
+            }
+            set {
+                this.questionPointsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("AnswerSet", Order=3)]
+        public QuizAlienDataUpload.GameEngineSvc.AnswerSet_Type[] AnswerSet {
+            get {
+                return this.answerSetField;
+            }
+            set {
+                this.answerSetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string BonusAction {
+            get {
+                return this.bonusActionField;
+            }
+            set {
+                this.bonusActionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public long BonusPoints {
+            get {
+                return this.bonusPointsField;
+            }
+            set {
+                this.bonusPointsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BonusPointsSpecified {
+            get {
+                return this.bonusPointsFieldSpecified;
+            }
+            set {
+                this.bonusPointsFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string RedemptionAction {
+            get {
+                return this.redemptionActionField;
+            }
+            set {
+                this.redemptionActionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public long RedemptionPoints {
+            get {
+                return this.redemptionPointsField;
+            }
+            set {
+                this.redemptionPointsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string Image {
+            get {
+                return this.imageField;
+            }
+            set {
+                this.imageField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string ImageType {
+            get {
+                return this.imageTypeField;
+            }
+            set {
+                this.imageTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public System.DateTime ValidFromDate {
+            get {
+                return this.validFromDateField;
+            }
+            set {
+                this.validFromDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public System.DateTime ExpiryDate {
+            get {
+                return this.expiryDateField;
+            }
+            set {
+                this.expiryDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public QuizAlienDataUpload.GameEngineSvc.Redemption_Type Redemption {
+            get {
+                return this.redemptionField;
+            }
+            set {
+                this.redemptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public QuizAlienDataUpload.GameEngineSvc.Redemption_Type BonusQuestion {
+            get {
+                return this.bonusQuestionField;
+            }
+            set {
+                this.bonusQuestionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine")]
+    public partial class AnswerSet_Type : object {
+        
+        private string answerField;
+        
+        private bool isAnswerCorrectField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Answer {
+            get {
+                return this.answerField;
+            }
+            set {
+                this.answerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool IsAnswerCorrect {
+            get {
+                return this.isAnswerCorrectField;
+            }
+            set {
+                this.isAnswerCorrectField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine")]
+    public partial class Redemption_Type : object {
+        
+        private string questionField;
+        
+        private long questionPointsField;
+        
+        private QuizAlienDataUpload.GameEngineSvc.AnswerSet_Type[] answerSetField;
+        
+        private string imageField;
+        
+        private string imageTypeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Question {
+            get {
+                return this.questionField;
+            }
+            set {
+                this.questionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public long QuestionPoints {
+            get {
+                return this.questionPointsField;
+            }
+            set {
+                this.questionPointsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("AnswerSet", Order=2)]
+        public QuizAlienDataUpload.GameEngineSvc.AnswerSet_Type[] AnswerSet {
+            get {
+                return this.answerSetField;
+            }
+            set {
+                this.answerSetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string Image {
+            get {
+                return this.imageField;
+            }
+            set {
+                this.imageField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string ImageType {
+            get {
+                return this.imageTypeField;
+            }
+            set {
+                this.imageTypeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine")]
+    public partial class Board_Type : object {
+        
+        private int xField;
+        
+        private int yField;
+        
+        private string messageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int X {
+            get {
+                return this.xField;
+            }
+            set {
+                this.xField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int Y {
+            get {
+                return this.yField;
+            }
+            set {
+                this.yField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine")]
+    public partial class PlayerScore_Type : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine")]
+    public partial class Player_Type : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine")]
+    public partial class AvailablePack_Type : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", ConfigurationName="GameEngineSvc.IGameEngine")]
+    public interface IGameEngine {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/BuyPack", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.BuyPackResponse BuyPack(QuizAlienDataUpload.GameEngineSvc.BuyPackRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/CaptureCategory", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.CaptureCategoryResponse CaptureCategory(QuizAlienDataUpload.GameEngineSvc.CaptureCategoryRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/CaptureQuestionPack", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.CaptureQuestionPackResponse CaptureQuestionPack(QuizAlienDataUpload.GameEngineSvc.CaptureQuestionPackRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/CaptureQuestion", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.CaptureQuestionResponse CaptureQuestion(QuizAlienDataUpload.GameEngineSvc.CaptureQuestionRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/CaptureUserPack", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.CaptureUserPackResponse CaptureUserPack(QuizAlienDataUpload.GameEngineSvc.CaptureUserPackRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/CaptureVoucher", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.CaptureVoucherResponse CaptureVoucher(QuizAlienDataUpload.GameEngineSvc.CaptureVoucherRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/DeleteCategory", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.DeleteCategoryResponse DeleteCategory(QuizAlienDataUpload.GameEngineSvc.DeleteCategoryRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/DeleteQuestionPack", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.DeleteQuestionPackResponse DeleteQuestionPack(QuizAlienDataUpload.GameEngineSvc.DeleteQuestionPackRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/DeleteQuestion", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.DeleteQuestionResponse DeleteQuestion(QuizAlienDataUpload.GameEngineSvc.DeleteQuestionRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/EditCategory", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.EditCategoryResponse EditCategory(QuizAlienDataUpload.GameEngineSvc.EditCategoryRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/EditQuestionPack", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.EditQuestionPackResponse EditQuestionPack(QuizAlienDataUpload.GameEngineSvc.EditQuestionPackRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/EditQuestion", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.EditQuestionResponse EditQuestion(QuizAlienDataUpload.GameEngineSvc.EditQuestionRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/EndGame", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.EndGameResponse EndGame(QuizAlienDataUpload.GameEngineSvc.EndGameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/GameInProgress", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.GameInProgressResponse GameInProgress(QuizAlienDataUpload.GameEngineSvc.GameInProgressRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/GetBoard", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.GetBoardResponse GetBoard(QuizAlienDataUpload.GameEngineSvc.GetBoardRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/GetCategory", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.GetCategoryResponse GetCategory(QuizAlienDataUpload.GameEngineSvc.GetCategoryRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/GetExpiredQuestions", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.GetExpiredQuestionsResponse GetExpiredQuestions(QuizAlienDataUpload.GameEngineSvc.GetExpiredQuestionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/GetHighScores", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.GetHighScoresResponse GetHighScores(QuizAlienDataUpload.GameEngineSvc.GetHighScoresRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/GetQuestionPack", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.GetQuestionPackResponse GetQuestionPack(QuizAlienDataUpload.GameEngineSvc.GetQuestionPackRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/GetQuestion", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.GetQuestionResponse GetQuestion(QuizAlienDataUpload.GameEngineSvc.GetQuestionRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/GetQuestionSet", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.GetQuestionSetResponse GetQuestionSet(QuizAlienDataUpload.GameEngineSvc.GetQuestionSetRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/GetUserAvailablePack", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.GetUserAvailablePackResponse GetUserAvailablePack(QuizAlienDataUpload.GameEngineSvc.GetUserAvailablePackRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/GetUserPackToBuy", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.GetUserPackToBuyResponse GetUserPackToBuy(QuizAlienDataUpload.GameEngineSvc.GetUserPackToBuyRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/LoadPlayers", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.LoadPlayersResponse LoadPlayers(QuizAlienDataUpload.GameEngineSvc.LoadPlayersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/RestartGame", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.RestartGameResponse RestartGame(QuizAlienDataUpload.GameEngineSvc.RestartGameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/RetreiveQuestion", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.RetreiveQuestionResponse RetreiveQuestion(QuizAlienDataUpload.GameEngineSvc.RetreiveQuestionRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/StartGameSession", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.StartGameSessionResponse StartGameSession(QuizAlienDataUpload.GameEngineSvc.StartGameSessionRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/StartNewGame", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.StartNewGameResponse StartNewGame(QuizAlienDataUpload.GameEngineSvc.StartNewGameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/UpdateBoard", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.UpdateBoardResponse UpdateBoard(QuizAlienDataUpload.GameEngineSvc.UpdateBoardRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.example/services/common-services/2015-01-05/GameEngine/UpdateHighScores", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        QuizAlienDataUpload.GameEngineSvc.UpdateHighScoresResponse UpdateHighScores(QuizAlienDataUpload.GameEngineSvc.UpdateHighScoresRequest request);
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="BuyPackRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class BuyPackRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public long UserId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=1)]
+        public long CategoryId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=2)]
+        public string VoucherCode;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=3)]
+        public string InAppPurchaseReference;
+        
+        public BuyPackRequest() {
+        }
+        
+        public BuyPackRequest(long UserId, long CategoryId, string VoucherCode, string InAppPurchaseReference) {
+            this.UserId = UserId;
+            this.CategoryId = CategoryId;
+            this.VoucherCode = VoucherCode;
+            this.InAppPurchaseReference = InAppPurchaseReference;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="BuyPackRs", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class BuyPackResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet;
+        
+        public BuyPackResponse() {
+        }
+        
+        public BuyPackResponse(QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet) {
+            this.ResultSet = ResultSet;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CaptureCategoryRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CaptureCategoryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public string CategoryName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=1)]
+        public string CategoryDescription;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=2)]
+        public long Tier;
+        
+        public CaptureCategoryRequest() {
+        }
+        
+        public CaptureCategoryRequest(string CategoryName, string CategoryDescription, long Tier) {
+            this.CategoryName = CategoryName;
+            this.CategoryDescription = CategoryDescription;
+            this.Tier = Tier;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CaptureCategoryRs", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CaptureCategoryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=1)]
+        public QuizAlienDataUpload.GameEngineSvc.CategorySet_Type CategorySet;
+        
+        public CaptureCategoryResponse() {
+        }
+        
+        public CaptureCategoryResponse(QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet, QuizAlienDataUpload.GameEngineSvc.CategorySet_Type CategorySet) {
+            this.ResultSet = ResultSet;
+            this.CategorySet = CategorySet;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CaptureQuestionPackRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CaptureQuestionPackRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public long CategoryId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("QuestionId", IsNullable=false)]
+        public long[] QuestionListSet;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=2)]
+        public bool IsFree;
+        
+        public CaptureQuestionPackRequest() {
+        }
+        
+        public CaptureQuestionPackRequest(long CategoryId, long[] QuestionListSet, bool IsFree) {
+            this.CategoryId = CategoryId;
+            this.QuestionListSet = QuestionListSet;
+            this.IsFree = IsFree;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CaptureQuestionPackRs", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CaptureQuestionPackResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=1)]
+        public long PackId;
+        
+        public CaptureQuestionPackResponse() {
+        }
+        
+        public CaptureQuestionPackResponse(QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet, long PackId) {
+            this.ResultSet = ResultSet;
+            this.PackId = PackId;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CaptureQuestionRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CaptureQuestionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.QuestionSet_Type QuestionSet;
+        
+        public CaptureQuestionRequest() {
+        }
+        
+        public CaptureQuestionRequest(QuizAlienDataUpload.GameEngineSvc.QuestionSet_Type QuestionSet) {
+            this.QuestionSet = QuestionSet;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CaptureQuestionRs", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CaptureQuestionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=1)]
+        public long QuestionId;
+        
+        public CaptureQuestionResponse() {
+        }
+        
+        public CaptureQuestionResponse(QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet, long QuestionId) {
+            this.ResultSet = ResultSet;
+            this.QuestionId = QuestionId;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CaptureUserPackRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CaptureUserPackRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public long UserId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=1)]
+        public long PackId;
+        
+        public CaptureUserPackRequest() {
+        }
+        
+        public CaptureUserPackRequest(long UserId, long PackId) {
+            this.UserId = UserId;
+            this.PackId = PackId;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CaptureUserPackRs", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CaptureUserPackResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet;
+        
+        public CaptureUserPackResponse() {
+        }
+        
+        public CaptureUserPackResponse(QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet) {
+            this.ResultSet = ResultSet;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CaptureVoucherRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CaptureVoucherRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public string VoucherCode;
+        
+        public CaptureVoucherRequest() {
+        }
+        
+        public CaptureVoucherRequest(string VoucherCode) {
+            this.VoucherCode = VoucherCode;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CaptureVoucherRs", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CaptureVoucherResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet;
+        
+        public CaptureVoucherResponse() {
+        }
+        
+        public CaptureVoucherResponse(QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet) {
+            this.ResultSet = ResultSet;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteCategoryRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DeleteCategoryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public long CategoryId;
+        
+        public DeleteCategoryRequest() {
+        }
+        
+        public DeleteCategoryRequest(long CategoryId) {
+            this.CategoryId = CategoryId;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteCategoryRs", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DeleteCategoryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet;
+        
+        public DeleteCategoryResponse() {
+        }
+        
+        public DeleteCategoryResponse(QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet) {
+            this.ResultSet = ResultSet;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteQuestionPackRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DeleteQuestionPackRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public long PackId;
+        
+        public DeleteQuestionPackRequest() {
+        }
+        
+        public DeleteQuestionPackRequest(long PackId) {
+            this.PackId = PackId;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteQuestionPackRs", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DeleteQuestionPackResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet;
+        
+        public DeleteQuestionPackResponse() {
+        }
+        
+        public DeleteQuestionPackResponse(QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet) {
+            this.ResultSet = ResultSet;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteQuestionRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DeleteQuestionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public long QuestionId;
+        
+        public DeleteQuestionRequest() {
+        }
+        
+        public DeleteQuestionRequest(long QuestionId) {
+            this.QuestionId = QuestionId;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteQuestionRs", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DeleteQuestionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet;
+        
+        public DeleteQuestionResponse() {
+        }
+        
+        public DeleteQuestionResponse(QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet) {
+            this.ResultSet = ResultSet;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="EditCategoryRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class EditCategoryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.CategorySet_Type CategorySet;
+        
+        public EditCategoryRequest() {
+        }
+        
+        public EditCategoryRequest(QuizAlienDataUpload.GameEngineSvc.CategorySet_Type CategorySet) {
+            this.CategorySet = CategorySet;
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="EditCategoryRs", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class EditCategoryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.example/services/common-services/2015-01-05/GameEngine", Order=0)]
+        public QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet;
+        
+        public EditCategoryResponse() {
+        }
+        
+        public EditCategoryResponse(QuizAlienDataUpload.GameEngineSvc.ResultSet_Type ResultSet) {
+            this.ResultSet = ResultSet;
+        }
+    }
+}
+
+
+namespace QuizAlienDataUpload.GameEngineSvc {
     [System.ServiceModel.MessageContractAttribute(WrapperName="StartGameSessionRq", WrapperNamespace="http://services.example/services/common-services/2015-01-05/GameEngine", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
