@@ -7,8 +7,8 @@ using Xunit;
 
 public class QuestionsToExpireTests : FormTest
 {
-    long category;
-    string categoryName = "Expiring " + Guid.NewGuid().ToString("N");
+    readonly long category;
+    readonly string categoryName = "Expiring " + Guid.NewGuid().ToString("N");
 
     AnswerSet_Type[] Answers()
     {
@@ -33,15 +33,6 @@ public class QuestionsToExpireTests : FormTest
             BonusQuestion = new Redemption_Type { Question = "Bonus", QuestionPoints = 6, AnswerSet = Answers(), Image = picture, ImageType = "png" }
         };
         return GameEngine.CaptureQuestion(new CaptureQuestionRequest(question)).QuestionId;
-    }
-
-    QuestionsToExpire OpenWith(long question)
-    {
-        QuestionsToExpire screen = Open<QuestionsToExpire>("GetExpBtn");
-        ListBox ids = Get<ListBox>(screen, "QidLstBx");
-        Select(Get<ComboBox>(screen, "CategoryDD"), categoryName);
-        ids.SelectedIndex = ids.Items.IndexOf(question.ToString());
-        return screen;
     }
 
     public QuestionsToExpireTests()
@@ -86,7 +77,9 @@ public class QuestionsToExpireTests : FormTest
     public void BadValuesAreRefusedAndNothingIsSaved()
     {
         long question = Question("Unchanged", 5);
-        QuestionsToExpire screen = OpenWith(question);
+        QuestionsToExpire screen = Open<QuestionsToExpire>("GetExpBtn");
+        Select(Get<ComboBox>(screen, "CategoryDD"), categoryName);
+        Get<ListBox>(screen, "QidLstBx").SelectedIndex = 0;
         Get<TextBox>(screen, "QuestionTxtBx").Text = "Changed";
 
         Get<TextBox>(screen, "IsAnswerCorrect1TxtBx").Text = "False";

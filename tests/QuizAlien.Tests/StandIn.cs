@@ -104,7 +104,7 @@ public abstract class FormTest : IDisposable
 
     protected static void Select(ComboBox list, string text)
     {
-        list.SelectedIndex = list.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf(text);
+        list.SelectedIndex = Array.IndexOf(Items(list), text);
     }
 
     protected static string[] Items(ComboBox list)
