@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using QuizAlienDataUpload;
@@ -73,8 +74,9 @@ public class MainWindowTests : FormTest
         Picture("r.png", 175);
         Picture("b.png", 175);
         Picture("small.png", 100);
+        File.WriteAllText(Path.Combine(Folder, "text.png"), "not a picture");
         Form1 main = Start(Sheet("broken.csv", Header, "Space,too,few", Row("Small", image: "small.png"),
-            Row("Points", points: "ten"), Row("Flag", flag: "yes")));
+            Row("Text", image: "text.png"), Row("Points", points: "ten"), Row("Flag", flag: "yes")));
         Get<TextBox>(main, "CategoryTxtBx").Text = "Broken";
 
         Assert.Equal(new[] { "Please correct CSV file" }, Click(main, "ValidateBtn"));
@@ -82,6 +84,7 @@ public class MainWindowTests : FormTest
         string output = Get<TextBox>(main, "OutputTxtBx").Text;
         Assert.Contains("Invalid Number of Columns. Expected 34, Found: 3", output);
         Assert.Contains("Image Size is incorrect", output);
+        Assert.Contains("Image is not a valid picture", output);
         Assert.Contains("Invalid Question Points", output);
         Assert.Contains("Invalid Question IsAnswerCorrect 1", output);
         Assert.False(Get<Button>(main, "UploadBtn").Enabled);

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using QuizAlienDataUpload;
@@ -78,6 +79,15 @@ public class QuestionsToExpireTests : FormTest
     {
         long question = Question("Unchanged", 5);
         QuestionsToExpire screen = Open<QuestionsToExpire>("GetExpBtn");
+        Get<TextBox>(screen, "QuestionTxtBx").Text = "Changed";
+        Assert.Equal(new[] { "Please select a question" }, Click(screen, "SaveBtn"));
+
+        Select(Get<ComboBox>(screen, "CategoryDD"), categoryName);
+        Get<ListBox>(screen, "QidLstBx").SelectedIndex = 0;
+        Get<TextBox>(screen, "QuestionTxtBx").Text = "Changed";
+        Click(screen, "button1");
+        Assert.Equal(new[] { "Please select a question" }, Click(screen, "SaveBtn"));
+
         Select(Get<ComboBox>(screen, "CategoryDD"), categoryName);
         Get<ListBox>(screen, "QidLstBx").SelectedIndex = 0;
         Get<TextBox>(screen, "QuestionTxtBx").Text = "Changed";
@@ -90,5 +100,16 @@ public class QuestionsToExpireTests : FormTest
         Assert.Equal(new[] { "Invalid Question Points. Please enter a numeric value." }, Click(screen, "SaveBtn"));
 
         Assert.Equal("Unchanged", GameEngine.Questions[question].Question);
+    }
+
+    [Fact]
+    public void APictureChosenBeforeAnyQuestionIsShown()
+    {
+        QuestionsToExpire screen = Open<QuestionsToExpire>("GetExpBtn");
+        Picture("new.png", 175);
+
+        Choose(screen, "ChangeImageBtn", Path.Combine(Folder, "new.png"));
+
+        Assert.Equal(175, Get<PictureBox>(screen, "QuestionImgBx").Image.Width);
     }
 }

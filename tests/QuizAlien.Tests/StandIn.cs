@@ -76,6 +76,27 @@ public abstract class FormTest : IDisposable
         return texts;
     }
 
+    /// <summary>Clicks the button and picks the file in the form's file dialog that it opens.</summary>
+    protected static void Choose(Form form, string button, string file)
+    {
+        FileDialog dialog = (FileDialog)form.GetType().GetField("openFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        Func<string, object> field = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+        using (Timer timer = new Timer { Interval = 50 })
+        {
+            timer.Tick += (sender, e) =>
+            {
+                if (((Form)typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Visible)
+                {
+                    timer.Stop();
+                    ((ComboBox)field("fileNameComboBox")).Text = file;
+                    ((Button)field("openSaveButton")).PerformClick();
+                }
+            };
+            timer.Start();
+            Get<Button>(form, button).PerformClick();
+        }
+    }
+
     protected static T Get<T>(Form form, string name) where T : Control
     {
         return (T)form.Controls.Find(name, true).Single();

@@ -17,7 +17,7 @@ namespace QuizAlienDataUpload
 
         public void PopUpBox(string message, string title)
         {
-            MessageBox.Show(message, "Error", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+            MessageBox.Show(message, title, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
         }
 
         private void EditCategory_Load(object sender, EventArgs e)
@@ -64,6 +64,7 @@ namespace QuizAlienDataUpload
                 }
                 catch (Exception ex)
                 {
+                    stub.Abort();
                     PopUpBox("System Unavailable. Please try again later. " + ex.ToString(), "Error");
                 }
             }
@@ -124,6 +125,7 @@ namespace QuizAlienDataUpload
                 }
                 catch (Exception ex)
                 {
+                    stub.Abort();
                     PopUpBox("System Unavailable. Please try again later. " + ex.ToString(), "Error");
                 }
             }

@@ -47,7 +47,7 @@ namespace QuizAlienDataUpload
         // POP-UP DIALOG BOX - used to show error messages
         public void PopUpBox(String message, String title)
         {
-            MessageBox.Show(message, "Error", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+            MessageBox.Show(message, title, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
         }
 
         // FORM LOAD - get categories
@@ -119,6 +119,7 @@ namespace QuizAlienDataUpload
                 }
                 catch (Exception ex)
                 {
+                    stub.Abort();
                     // Any failure, including a failed connection, leaves only the placeholder in
                     // the list.
                     PopUpBox("System Unavailable. Please try again later. " + ex.ToString(), "Error");
@@ -402,16 +403,26 @@ namespace QuizAlienDataUpload
                             // error, not a load failure as well.
                             if (file.Exists)
                             {
-                                // Loading the picture fails with an exception for a file that is
-                                // not an image. Nothing here catches that, so it ends validation
-                                // for the whole file.
-                                Image image = new Bitmap(file.OpenRead());
-
-                                // Pictures must be exactly 175 by 175 pixels. Any other size, even
-                                // a square one, fails the row.
-                                if (image.Width != 175 || image.Height != 175)
+                                // A file that is not a picture fails the row. The picture and its file
+                                // are released as soon as its size is read.
+                                try
                                 {
-                                    OutputTxtBx.AppendText("Image Size is incorrect. ie. 175px X 175px " + FolderTxtBx.Text + "\\" + items.ElementAt(13));
+                                    using (FileStream stream = file.OpenRead())
+                                    using (Image image = new Bitmap(stream))
+                                    {
+                                        // Pictures must be exactly 175 by 175 pixels. Any other size, even
+                                        // a square one, fails the row.
+                                        if (image.Width != 175 || image.Height != 175)
+                                        {
+                                            OutputTxtBx.AppendText("Image Size is incorrect. ie. 175px X 175px " + FolderTxtBx.Text + "\\" + items.ElementAt(13));
+                                            OutputTxtBx.AppendText(Environment.NewLine);
+                                            validLine = false;
+                                        }
+                                    }
+                                }
+                                catch (ArgumentException)
+                                {
+                                    OutputTxtBx.AppendText("Image is not a valid picture " + FolderTxtBx.Text + "\\" + items.ElementAt(13));
                                     OutputTxtBx.AppendText(Environment.NewLine);
                                     validLine = false;
                                 }
@@ -553,11 +564,22 @@ namespace QuizAlienDataUpload
                             FileInfo file = new FileInfo(FolderTxtBx.Text + "\\" + items.ElementAt(24));
                             if (file.Exists)
                             {
-                                Image image = new Bitmap(file.OpenRead());
-
-                                if (image.Width != 175 || image.Height != 175)
+                                try
                                 {
-                                    OutputTxtBx.AppendText("Redemption Image Size is incorrect. ie. 175px X 175px " + FolderTxtBx.Text + "\\" + items.ElementAt(24));
+                                    using (FileStream stream = file.OpenRead())
+                                    using (Image image = new Bitmap(stream))
+                                    {
+                                        if (image.Width != 175 || image.Height != 175)
+                                        {
+                                            OutputTxtBx.AppendText("Redemption Image Size is incorrect. ie. 175px X 175px " + FolderTxtBx.Text + "\\" + items.ElementAt(24));
+                                            OutputTxtBx.AppendText(Environment.NewLine);
+                                            validLine = false;
+                                        }
+                                    }
+                                }
+                                catch (ArgumentException)
+                                {
+                                    OutputTxtBx.AppendText("Redemption Image is not a valid picture " + FolderTxtBx.Text + "\\" + items.ElementAt(24));
                                     OutputTxtBx.AppendText(Environment.NewLine);
                                     validLine = false;
                                 }
@@ -683,11 +705,22 @@ namespace QuizAlienDataUpload
                             FileInfo file = new FileInfo(FolderTxtBx.Text + "\\" + items.ElementAt(33));
                             if (file.Exists)
                             {
-                                Image image = new Bitmap(file.OpenRead());
-
-                                if (image.Width != 175 || image.Height != 175)
+                                try
                                 {
-                                    OutputTxtBx.AppendText("Bonus Image Size is incorrect. ie. 175px X 175px " + FolderTxtBx.Text + "\\" + items.ElementAt(33));
+                                    using (FileStream stream = file.OpenRead())
+                                    using (Image image = new Bitmap(stream))
+                                    {
+                                        if (image.Width != 175 || image.Height != 175)
+                                        {
+                                            OutputTxtBx.AppendText("Bonus Image Size is incorrect. ie. 175px X 175px " + FolderTxtBx.Text + "\\" + items.ElementAt(33));
+                                            OutputTxtBx.AppendText(Environment.NewLine);
+                                            validLine = false;
+                                        }
+                                    }
+                                }
+                                catch (ArgumentException)
+                                {
+                                    OutputTxtBx.AppendText("Bonus Image is not a valid picture " + FolderTxtBx.Text + "\\" + items.ElementAt(33));
                                     OutputTxtBx.AppendText(Environment.NewLine);
                                     validLine = false;
                                 }
@@ -1026,6 +1059,7 @@ namespace QuizAlienDataUpload
                     }
                     catch (Exception ex)
                     {
+                        stub.Abort();
                         PopUpBox("System Unavailable. Please try again later. " + ex.ToString(), "Error");
                     }
                 }
@@ -1161,6 +1195,7 @@ namespace QuizAlienDataUpload
                         }
                         catch (Exception ex)
                         {
+                            stub.Abort();
                             OutputTxtBx.AppendText("Failed to upload Question " + (row + 1) + " of " + allQuestions.Length + " Exception: " + ex.ToString());
                             OutputTxtBx.AppendText(Environment.NewLine);
                             errorOccurred = true;
@@ -1208,6 +1243,7 @@ namespace QuizAlienDataUpload
                         }
                         catch (Exception ex)
                         {
+                            stub.Abort();
                             OutputTxtBx.AppendText("Failed to create question pack. Exception: " + ex.ToString());
                             OutputTxtBx.AppendText(Environment.NewLine);
                             errorOccurred2 = true;

@@ -9,7 +9,8 @@ namespace QuizAlienDataUpload
 {
     public partial class QuestionsToExpire : Form
     {
-        private Questions SingleQuestion;
+        // Empty until a question is selected, so a picture chosen before that has somewhere to go.
+        private Questions SingleQuestion = new Questions();
         public QuestionsToExpire()
         {
             InitializeComponent();
@@ -63,6 +64,7 @@ namespace QuizAlienDataUpload
                 }
                 catch (Exception ex)
                 {
+                    client.Abort();
 
                     // Any exception from creating the client or from the call ends up here, and
                     // the full exception text is shown to the user.
@@ -654,6 +656,14 @@ namespace QuizAlienDataUpload
 
         private void SaveBtn_Click(object sender, EventArgs e)
         {
+            // Saving needs a selected question: the id to save under is the selected list item,
+            // and SingleQuestion was loaded from it.
+            if (this.QidLstBx.SelectedItem == null)
+            {
+                this.PopUpBox("Please select a question", "Validation Error");
+                return;
+            }
+
             // Validation runs first and fills SingleQuestion. Nothing is sent to the engine unless
             // the result is empty.
             string Validity = validateQuestion();

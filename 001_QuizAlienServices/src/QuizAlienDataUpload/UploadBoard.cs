@@ -28,7 +28,7 @@ namespace QuizAlienDataUpload
 
         public void PopUpBox(string message, string title)
         {
-            MessageBox.Show(message, "Error", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+            MessageBox.Show(message, title, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
         }
 
 
@@ -333,6 +333,8 @@ namespace QuizAlienDataUpload
                 }
                 catch (Exception ex)
                 {
+                    // A failed call can leave the client faulted, and disposing a faulted client throws.
+                    w.Abort();
                     OutputTxtBx.AppendText("Failed to upload board. Exception: " + ex.ToString());
                     OutputTxtBx.AppendText(System.Environment.NewLine);
                 }

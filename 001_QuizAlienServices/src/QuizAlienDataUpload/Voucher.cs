@@ -14,7 +14,7 @@ namespace QuizAlienDataUpload
 
         public void PopUpBox(string message, string title)
         {
-            MessageBox.Show(message, "Error", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+            MessageBox.Show(message, title, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
         }
 
         private void CaptureBtn_Click(object sender, EventArgs e)
@@ -44,6 +44,7 @@ namespace QuizAlienDataUpload
                 }
                 catch (Exception ex)
                 {
+                    w.Abort();
                     PopUpBox("System Unavailable. Please try again later. " + ex.ToString(), "Error");
                 }
             }
