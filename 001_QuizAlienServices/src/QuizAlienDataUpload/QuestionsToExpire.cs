@@ -65,7 +65,6 @@ namespace QuizAlienDataUpload
                 catch (Exception ex)
                 {
                     client.Abort();
-
                     // Any exception from creating the client or from the call ends up here, and
                     // the full exception text is shown to the user.
                     this.PopUpBox("System Unavailable. Please try again later. " + ex.ToString(), "Error");
