@@ -150,10 +150,10 @@ namespace QuizAlienDataUpload
         {
             try
             {
-                int i = Int32.Parse(s);
+                Int32.Parse(s);
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -164,10 +164,10 @@ namespace QuizAlienDataUpload
         {
             try
             {
-                DateTime i = DateTime.Parse(s);
+                DateTime.Parse(s);
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -768,7 +768,6 @@ namespace QuizAlienDataUpload
 
                 while ((l = readerTwo.ReadLine()) != null)
                 {
-                    var line = l.Split(',');
                     List<string> items = l.Split(',').ToList();
 
                     // Same header rule as the first pass, so the number of rows stored here equals

@@ -197,8 +197,7 @@ namespace QuizAlienDataUpload
         public Bitmap ByteToImage(byte[] blob)
         {
             MemoryStream mStream = new MemoryStream();
-            byte[] pData = blob;
-            mStream.Write(pData, 0, Convert.ToInt32(pData.Length));
+            mStream.Write(blob, 0, blob.Length);
             // Passing false turns off colour correction for the image.
             Bitmap bm = new Bitmap(mStream, false);
             mStream.Dispose();

@@ -40,7 +40,7 @@ namespace QuizAlienDataUpload
         {
             try
             {
-                int i = int.Parse(s);
+                int.Parse(s);
 
                 return true;  // return the value true in case the conversion is possible
             }
