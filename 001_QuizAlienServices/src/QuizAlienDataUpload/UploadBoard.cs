@@ -11,7 +11,7 @@ namespace QuizAlienDataUpload
     public partial class UploadBoard : Form
     {
         Board[] layout;
-        Int32 QuestionCount;
+        Int32 BoardCount;
 
         public UploadBoard()
         {
@@ -90,9 +90,9 @@ namespace QuizAlienDataUpload
                     // row, which is neither counted nor checked.
                     if (items.ElementAt(0).ToLower().Trim() != "x")
                     {
-                        // QuestionCount is raised before the row is checked, so it counts every
+                        // BoardCount is raised before the row is checked, so it counts every
                         // data row, valid or not; it is only used when the whole file passes.
-                        QuestionCount++;
+                        BoardCount++;
 
                         if (items.ElementAt(0).Trim().Length == 0)
                         {
@@ -170,10 +170,10 @@ namespace QuizAlienDataUpload
             }
             else
             {
-                // Only rows whose first column is not "x" were counted into QuestionCount, so the
+                // Only rows whose first column is not "x" were counted into BoardCount, so the
                 // array holds exactly one slot per data row and header rows marked "x" are
                 // skipped.
-                layout = new Board[QuestionCount];
+                layout = new Board[BoardCount];
 
                 // The file is read a second time only after every row passed, so the int.Parse
                 // calls below cannot throw on data that validation already accepted.
@@ -194,7 +194,7 @@ namespace QuizAlienDataUpload
 
                         // lineNumber is reused here as the index into layout, not as a file row
                         // number; it advances only for data rows, keeping it in step with
-                        // QuestionCount.
+                        // BoardCount.
                         layout[lineNumber] = b ;
 
                         lineNumber++;
@@ -217,7 +217,7 @@ namespace QuizAlienDataUpload
             // Validation state is reset on every press so that a failed or repeated validation
             // never leaves an old layout ready for upload.
             layout = null;
-            QuestionCount = 0;
+            BoardCount = 0;
 
             FileInfo uploadFile = null;
 
@@ -252,7 +252,7 @@ namespace QuizAlienDataUpload
                 // A rejected file leaves layout null; the upload button stays disabled because it
                 // was turned off above.
                 layout = null;
-                QuestionCount = 0;
+                BoardCount = 0;
                 PopUpBox("Please correct CSV file", "Validation Error");
             }
 
@@ -271,9 +271,9 @@ namespace QuizAlienDataUpload
         /// Same rule as ValidateX with an upper bound of 740; for example 740 passes, 745 fails on
         /// the remainder and 750 fails on the bound.
         /// </summary>
-        public static bool ValidateY(int x)
+        public static bool ValidateY(int y)
         {
-            return ((x % 10 == 0) && (x < 741));
+            return ((y % 10 == 0) && (y < 741));
         }
 
         private void UploadBtn_Click(object sender, EventArgs e)
@@ -349,7 +349,7 @@ namespace QuizAlienDataUpload
             UploadBtn.Enabled = false;
 
             layout = null;
-            QuestionCount = 0;
+            BoardCount = 0;
 
         }
 
