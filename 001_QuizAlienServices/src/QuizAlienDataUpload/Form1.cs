@@ -1092,93 +1092,93 @@ namespace QuizAlienDataUpload
                     OutputTxtBx.AppendText("Uploading Question " + (row + 1) + " of " + allQuestions.Length);
                     OutputTxtBx.AppendText(Environment.NewLine);
 
-                    QuestionSet_Type csOut = new QuestionSet_Type();
-                    csOut.Question = CleanLine(a.Question);
-                    csOut.QuestionPoints = a.QuestionPoints;
-                    csOut.AnswerSet = new AnswerSet_Type[3];
+                    QuestionSet_Type newQuestion = new QuestionSet_Type();
+                    newQuestion.Question = CleanLine(a.Question);
+                    newQuestion.QuestionPoints = a.QuestionPoints;
+                    newQuestion.AnswerSet = new AnswerSet_Type[3];
 
 
 
                     AnswerSet_Type c1 = new AnswerSet_Type();
                     c1.Answer = CleanLine(a.FirstAnswer);
                     c1.IsAnswerCorrect = a.FirstIsAnswerCorrect;
-                    csOut.AnswerSet[0] = c1;
+                    newQuestion.AnswerSet[0] = c1;
 
                     AnswerSet_Type c2 = new AnswerSet_Type();
                     c2.Answer = CleanLine(a.SecondAnswer);
                     c2.IsAnswerCorrect = a.SecondIsAnswerCorrect;
-                    csOut.AnswerSet[1] = c2;
+                    newQuestion.AnswerSet[1] = c2;
 
                     AnswerSet_Type c3 = new AnswerSet_Type();
                     c3.Answer = CleanLine(a.ThirdAnswer);
                     c3.IsAnswerCorrect = a.ThirdIsAnswerCorrect;
-                    csOut.AnswerSet[2] = c3;
+                    newQuestion.AnswerSet[2] = c3;
 
-                    csOut.BonusAction = CleanLine(a.BonusAction);
+                    newQuestion.BonusAction = CleanLine(a.BonusAction);
                     // The Specified flag must be set, or the serializer leaves the optional bonus
                     // points out of the message.
-                    csOut.BonusPointsSpecified = true;
-                    csOut.BonusPoints = a.BonusPoints;
-                    csOut.Image = a.ImageName;
-                    csOut.ImageType = a.ImageType;
-                    csOut.RedemptionAction = CleanLine(a.RedemptionAction);
-                    csOut.RedemptionPoints = a.RedemptionActionPoints;
+                    newQuestion.BonusPointsSpecified = true;
+                    newQuestion.BonusPoints = a.BonusPoints;
+                    newQuestion.Image = a.ImageName;
+                    newQuestion.ImageType = a.ImageType;
+                    newQuestion.RedemptionAction = CleanLine(a.RedemptionAction);
+                    newQuestion.RedemptionPoints = a.RedemptionActionPoints;
 
                     // The bonus sheet fields (25 to 33) go into BonusQuestion, and the redemption
                     // fields (16 to 24) go into Redemption. Both use Redemption_Type.
-                    csOut.BonusQuestion = new Redemption_Type();
-                    csOut.BonusQuestion.Question = CleanLine(a.BonusQuestion);
-                    csOut.BonusQuestion.QuestionPoints = a.BonusQuestionPoints;
-                    csOut.BonusQuestion.AnswerSet = new AnswerSet_Type[3];
+                    newQuestion.BonusQuestion = new Redemption_Type();
+                    newQuestion.BonusQuestion.Question = CleanLine(a.BonusQuestion);
+                    newQuestion.BonusQuestion.QuestionPoints = a.BonusQuestionPoints;
+                    newQuestion.BonusQuestion.AnswerSet = new AnswerSet_Type[3];
 
-                    csOut.BonusQuestion.AnswerSet[0] = new AnswerSet_Type();
-                    csOut.BonusQuestion.AnswerSet[0].Answer = CleanLine(a.BonusFirstAnswer);
-                    csOut.BonusQuestion.AnswerSet[0].IsAnswerCorrect = a.BonusFirstIsAnswerCorrect;
+                    newQuestion.BonusQuestion.AnswerSet[0] = new AnswerSet_Type();
+                    newQuestion.BonusQuestion.AnswerSet[0].Answer = CleanLine(a.BonusFirstAnswer);
+                    newQuestion.BonusQuestion.AnswerSet[0].IsAnswerCorrect = a.BonusFirstIsAnswerCorrect;
 
-                    csOut.BonusQuestion.AnswerSet[1] = new AnswerSet_Type();
-                    csOut.BonusQuestion.AnswerSet[1].Answer = CleanLine(a.BonusSecondAnswer);
-                    csOut.BonusQuestion.AnswerSet[1].IsAnswerCorrect = a.BonusSecondIsAnswerCorrect;
+                    newQuestion.BonusQuestion.AnswerSet[1] = new AnswerSet_Type();
+                    newQuestion.BonusQuestion.AnswerSet[1].Answer = CleanLine(a.BonusSecondAnswer);
+                    newQuestion.BonusQuestion.AnswerSet[1].IsAnswerCorrect = a.BonusSecondIsAnswerCorrect;
 
-                    csOut.BonusQuestion.AnswerSet[2] = new AnswerSet_Type();
-                    csOut.BonusQuestion.AnswerSet[2].Answer = CleanLine(a.BonusThirdAnswer);
-                    csOut.BonusQuestion.AnswerSet[2].IsAnswerCorrect = a.BonusThirdIsAnswerCorrect;
+                    newQuestion.BonusQuestion.AnswerSet[2] = new AnswerSet_Type();
+                    newQuestion.BonusQuestion.AnswerSet[2].Answer = CleanLine(a.BonusThirdAnswer);
+                    newQuestion.BonusQuestion.AnswerSet[2].IsAnswerCorrect = a.BonusThirdIsAnswerCorrect;
 
-                    csOut.BonusQuestion.Image = a.BonusImageName;
-                    csOut.BonusQuestion.ImageType = a.BonusImageType;
+                    newQuestion.BonusQuestion.Image = a.BonusImageName;
+                    newQuestion.BonusQuestion.ImageType = a.BonusImageType;
 
 
-                    csOut.ValidFromDate = a.ValidFromDate;
-                    csOut.ExpiryDate = a.ExpiryDate;
+                    newQuestion.ValidFromDate = a.ValidFromDate;
+                    newQuestion.ExpiryDate = a.ExpiryDate;
                     // CategoryId is either a list value or an ID the service returned, so it
                     // always parses as a long.
-                    csOut.CategoryId = long.Parse(CategoryId);
+                    newQuestion.CategoryId = long.Parse(CategoryId);
 
-                    csOut.Redemption = new Redemption_Type();
-                    csOut.Redemption.Question = CleanLine(a.RedemptionQuestion);
-                    csOut.Redemption.QuestionPoints = a.RedemptionQuestionPoints;
-                    csOut.Redemption.AnswerSet = new AnswerSet_Type[3];
+                    newQuestion.Redemption = new Redemption_Type();
+                    newQuestion.Redemption.Question = CleanLine(a.RedemptionQuestion);
+                    newQuestion.Redemption.QuestionPoints = a.RedemptionQuestionPoints;
+                    newQuestion.Redemption.AnswerSet = new AnswerSet_Type[3];
 
-                    csOut.Redemption.AnswerSet[0] = new AnswerSet_Type();
-                    csOut.Redemption.AnswerSet[0].Answer = CleanLine(a.RedemptionFirstAnswer);
-                    csOut.Redemption.AnswerSet[0].IsAnswerCorrect = a.RedemptionFirstIsAnswerCorrect;
+                    newQuestion.Redemption.AnswerSet[0] = new AnswerSet_Type();
+                    newQuestion.Redemption.AnswerSet[0].Answer = CleanLine(a.RedemptionFirstAnswer);
+                    newQuestion.Redemption.AnswerSet[0].IsAnswerCorrect = a.RedemptionFirstIsAnswerCorrect;
 
-                    csOut.Redemption.AnswerSet[1] = new AnswerSet_Type();
-                    csOut.Redemption.AnswerSet[1].Answer = CleanLine(a.RedemptionSecondAnswer);
-                    csOut.Redemption.AnswerSet[1].IsAnswerCorrect = a.RedemptionSecondIsAnswerCorrect;
+                    newQuestion.Redemption.AnswerSet[1] = new AnswerSet_Type();
+                    newQuestion.Redemption.AnswerSet[1].Answer = CleanLine(a.RedemptionSecondAnswer);
+                    newQuestion.Redemption.AnswerSet[1].IsAnswerCorrect = a.RedemptionSecondIsAnswerCorrect;
 
-                    csOut.Redemption.AnswerSet[2] = new AnswerSet_Type();
-                    csOut.Redemption.AnswerSet[2].Answer = CleanLine(a.RedemptionThirdAnswer);
-                    csOut.Redemption.AnswerSet[2].IsAnswerCorrect = a.RedemptionThirdIsAnswerCorrect;
+                    newQuestion.Redemption.AnswerSet[2] = new AnswerSet_Type();
+                    newQuestion.Redemption.AnswerSet[2].Answer = CleanLine(a.RedemptionThirdAnswer);
+                    newQuestion.Redemption.AnswerSet[2].IsAnswerCorrect = a.RedemptionThirdIsAnswerCorrect;
 
-                    csOut.Redemption.Image = a.RedemptionImageName;
-                    csOut.Redemption.ImageType = a.RedemptionImageType;
+                    newQuestion.Redemption.Image = a.RedemptionImageName;
+                    newQuestion.Redemption.ImageType = a.RedemptionImageType;
                     
                     using (GameEngineClient stub = new GameEngineClient())
                     {
                         try
                         {
                             // The returned question ID goes straight into its slot in QuestionSet.
-                            ResultSet_Type rs = stub.CaptureQuestion(csOut, out QuestionSet[row]);
+                            ResultSet_Type rs = stub.CaptureQuestion(newQuestion, out QuestionSet[row]);
 
                             if (rs.ResultCode != "R00")
                             {
